@@ -1,5 +1,6 @@
 using System;
 using Newtonsoft.Json;
+using NetOpenX.Rest.Client.Model.Base;
 
 namespace NetOpenX.Rest.Client.Model.NetOpenX
 {

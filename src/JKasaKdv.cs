@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using NetOpenX.Rest.Client.Model.Base;
 
 namespace NetOpenX.Rest.Client.Model.NetOpenX
 {
